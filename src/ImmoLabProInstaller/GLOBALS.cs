@@ -10,7 +10,7 @@ namespace ImmoLabProInstaller
 
         internal static string BootstrapperExecutableName { get; } = "ImmoLabPro.exe";
 
-        public static string FTPInstallDownloadURL { get; } = "https://updates.example/Update.zip";
+        public static string FTPInstallDownloadURL => Properties.Settings.Default.FTPInstallDownloadURL;
         public static string UserDocumentsPath { get; internal set; } = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\";
 
         internal static string UpdateExtractionFolderNameExtension { get;} = @"ImmoLabProUpdate\";

@@ -12,5 +12,14 @@ namespace ImmoLabProInstaller.Properties {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://updates.example/Update.zip")]
+        public string FTPInstallDownloadURL {
+            get {
+                return ((string)(this["FTPInstallDownloadURL"]));
+            }
+        }
     }
 }
