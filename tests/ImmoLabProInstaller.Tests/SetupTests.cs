@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
@@ -120,6 +121,30 @@ namespace ImmoLabProInstaller.Tests
             Assert.True(Directory.Exists(installPath));
             Assert.True(Directory.Exists(Path.Combine(temp, "docs", "ImmoLabProUpdate")));
             Assert.True(InFront(Page("Panel4_StartInstallation")));
+        }
+
+        [Fact]
+        public void Folders_WhenOneCannotBeMadeSaysSoAndStays()
+        {
+            GoToPathPage();
+            File.WriteAllText(Path.Combine(temp, "datei"), "");
+            typeof(ImmoLabProSetup).GetField("Installationspath", BindingFlags.NonPublic | BindingFlags.Instance)
+                .SetValue(form, Path.Combine(temp, "datei", "install"));
+
+            Form message = null;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                message = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form);
+                if (message != null) { timer.Stop(); message.Close(); }
+            };
+            timer.Start();
+            Press("Button_Continue");
+            timer.Dispose();
+
+            Assert.NotNull(message);
+            Assert.True(InFront(Page("Panel3_InstallationPath")));
+            Assert.False(InFront(Page("Panel4_StartInstallation")));
         }
 
         [Fact]
