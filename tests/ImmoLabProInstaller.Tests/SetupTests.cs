@@ -61,9 +61,8 @@ namespace ImmoLabProInstaller.Tests
         }
 
         // Stands in for the choice in the folder dialog ("...").
-        string ContinueOnPathPage()
+        string ContinueOnPathPage(string installPath)
         {
-            var installPath = Path.Combine(temp, "install");
             typeof(ImmoLabProSetup).GetField("Installationspath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, installPath);
             Press("Button_Continue");
             return installPath;
@@ -117,7 +116,7 @@ namespace ImmoLabProInstaller.Tests
             Assert.True(InFront(Page("Panel3_InstallationPath")));
             Assert.Equal(GLOBALS.Installpath_default, Field<TextBox>("TextBox_InstallationPath").Text);
 
-            var installPath = ContinueOnPathPage();
+            var installPath = ContinueOnPathPage(Path.Combine(temp, "install"));
             Assert.True(Directory.Exists(installPath));
             Assert.True(Directory.Exists(Path.Combine(temp, "docs", "ImmoLabProUpdate")));
             Assert.True(InFront(Page("Panel4_StartInstallation")));
@@ -128,8 +127,6 @@ namespace ImmoLabProInstaller.Tests
         {
             GoToPathPage();
             File.WriteAllText(Path.Combine(temp, "datei"), "");
-            typeof(ImmoLabProSetup).GetField("Installationspath", BindingFlags.NonPublic | BindingFlags.Instance)
-                .SetValue(form, Path.Combine(temp, "datei", "install"));
 
             Form message = null;
             var timer = new Timer { Interval = 200 };
@@ -139,7 +136,7 @@ namespace ImmoLabProInstaller.Tests
                 if (message != null) { timer.Stop(); message.Close(); }
             };
             timer.Start();
-            Press("Button_Continue");
+            ContinueOnPathPage(Path.Combine(temp, "datei", "install"));
             timer.Dispose();
 
             Assert.NotNull(message);
@@ -166,7 +163,7 @@ namespace ImmoLabProInstaller.Tests
                     Properties.Settings.Default["FTPInstallDownloadURL"] = $"http://127.0.0.1:{port}/Update.zip";
 
                     GoToPathPage();
-                    var installPath = ContinueOnPathPage();
+                    var installPath = ContinueOnPathPage(Path.Combine(temp, "install"));
                     ClickLabel("Label_CreateShortcut");
                     Assert.False(Field<CheckBox>("Checkbox_CreateShortcut").Checked);
                     Press("Button_Start_Install");
