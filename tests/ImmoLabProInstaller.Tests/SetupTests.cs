@@ -6,7 +6,6 @@ using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
-using ImmoLabProInstaller;
 using Xunit;
 
 namespace ImmoLabProInstaller.Tests
@@ -45,13 +44,14 @@ namespace ImmoLabProInstaller.Tests
             Application.DoEvents();
         }
 
-        // Labels have no PerformClick: raise their Click as a mouse click does.
-        void ClickLabel(string label)
+        // Labels and panels have no PerformClick: raise their event as the mouse does.
+        static void Raise(Control control, string onEvent, EventArgs args)
         {
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(Field<Label>(label), new object[] { EventArgs.Empty });
+            typeof(Control).GetMethod(onEvent, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { args });
             Application.DoEvents();
         }
+
+        void ClickLabel(string label) => Raise(Field<Label>(label), "OnClick", EventArgs.Empty);
 
         void GoToPathPage()
         {
@@ -190,9 +190,7 @@ namespace ImmoLabProInstaller.Tests
         [Fact]
         public void MoveWindow_LeftPressOnTheHeaderRunsThroughUser32()
         {
-            var header = Field<Panel>("panel1");
-            typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(header, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0) });
+            Raise(Field<Panel>("panel1"), "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0));
         }
 
         static int FreePort()
