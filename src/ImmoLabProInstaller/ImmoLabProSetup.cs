@@ -150,6 +150,13 @@ namespace ImmoLabProInstaller
 
         private void WebClientDownloadCompleted(object sender, AsyncCompletedEventArgs args)
         {
+            if (args.Error != null)
+            {
+                ProgressBar_InstallationProgress.Style = ProgressBarStyle.Blocks;
+                Label_WaitForInstallationStart.Text = "Download fehlgeschlagen";
+                MessageBox.Show(args.Error.Message);
+                return;
+            }
             Label_WaitForInstallationStart.Text = "Installation wird durchgeführt";
             unzip.RunWorkerAsync();
             Thread.Sleep(500);
@@ -171,6 +178,13 @@ namespace ImmoLabProInstaller
 
         private void install_Complete_RunworkerComplete(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                ProgressBar_InstallationProgress.Style = ProgressBarStyle.Blocks;
+                Label_WaitForInstallationStart.Text = "Installation fehlgeschlagen";
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             DirectoryInfo update_folder = new DirectoryInfo(UpdatePath);
 
             try

@@ -109,6 +109,33 @@ namespace ImmoLabProInstaller.Tests
             Assert.True(next.Enabled);
         }
 
+        // Runs the action and closes the message box that it opens; returns that box, or null.
+        Form CloseMessageOf(Action action)
+        {
+            Form message = null;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                message = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form);
+                if (message != null) { timer.Stop(); message.Close(); }
+            };
+            timer.Start();
+            action();
+            timer.Dispose();
+            return message;
+        }
+
+        // Presses "Installieren" and waits until download and unpacking have ended.
+        string Install()
+        {
+            Press("Button_Start_Install");
+            var label = Field<Label>("Label_WaitForInstallationStart");
+            var until = DateTime.Now.AddSeconds(60);
+            while ((label.Text == "Downloaden der Software" || label.Text == "Installation wird durchgeführt") && DateTime.Now < until)
+                Application.DoEvents();
+            return label.Text;
+        }
+
         [Fact]
         public void PathPage_ShowsDefaultAndCreatesFolders()
         {
@@ -128,18 +155,7 @@ namespace ImmoLabProInstaller.Tests
             GoToPathPage();
             File.WriteAllText(Path.Combine(temp, "datei"), "");
 
-            Form message = null;
-            var timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
-            {
-                message = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form);
-                if (message != null) { timer.Stop(); message.Close(); }
-            };
-            timer.Start();
-            ContinueOnPathPage(Path.Combine(temp, "datei", "install"));
-            timer.Dispose();
-
-            Assert.NotNull(message);
+            Assert.NotNull(CloseMessageOf(() => ContinueOnPathPage(Path.Combine(temp, "datei", "install"))));
             Assert.True(InFront(Page("Panel3_InstallationPath")));
             Assert.False(InFront(Page("Panel4_StartInstallation")));
         }
@@ -160,20 +176,27 @@ namespace ImmoLabProInstaller.Tests
                 try
                 {
                     WaitForPort(port);
-                    Properties.Settings.Default["FTPInstallDownloadURL"] = $"http://127.0.0.1:{port}/Update.zip";
-
                     GoToPathPage();
                     var installPath = ContinueOnPathPage(Path.Combine(temp, "install"));
                     ClickLabel("Label_CreateShortcut");
                     Assert.False(Field<CheckBox>("Checkbox_CreateShortcut").Checked);
-                    Press("Button_Start_Install");
 
-                    var label = Field<Label>("Label_WaitForInstallationStart");
-                    var until = DateTime.Now.AddSeconds(60);
-                    while (label.Text != "Installation abgeschlossen" && DateTime.Now < until)
-                        Application.DoEvents();
+                    // A package the server does not have: the download failure is shown, nothing is unpacked.
+                    Properties.Settings.Default["FTPInstallDownloadURL"] = $"http://127.0.0.1:{port}/Fehlt.zip";
+                    string result = null;
+                    Assert.NotNull(CloseMessageOf(() => result = Install()));
+                    Assert.Equal("Download fehlgeschlagen", result);
 
-                    Assert.Equal("Installation abgeschlossen", label.Text);
+                    // The install folder is gone: the failed copy is shown, the update folder stays.
+                    Properties.Settings.Default["FTPInstallDownloadURL"] = $"http://127.0.0.1:{port}/Update.zip";
+                    Directory.Delete(installPath);
+                    Assert.NotNull(CloseMessageOf(() => result = Install()));
+                    Assert.Equal("Installation fehlgeschlagen", result);
+                    Assert.True(Directory.Exists(Path.Combine(temp, "docs", "ImmoLabProUpdate")));
+                    Assert.True(Field<Button>("Button_Start_Install").Visible);
+
+                    Directory.CreateDirectory(installPath);
+                    Assert.Equal("Installation abgeschlossen", Install());
                     Assert.Equal("programm", File.ReadAllText(Path.Combine(installPath, "ImmoLabPro.exe")));
                     Assert.Equal("hallo", File.ReadAllText(Path.Combine(installPath, "liesmich.txt")));
                     Assert.False(Directory.Exists(Path.Combine(temp, "docs", "ImmoLabProUpdate")));
