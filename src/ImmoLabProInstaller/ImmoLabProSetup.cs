@@ -2,7 +2,6 @@ using ImmoLabPro.Helper;
 using System;
 using System.ComponentModel;
 using System.Diagnostics;
-using System.Diagnostics.CodeAnalysis;
 using System.IO;
 using System.IO.Compression;
 using System.Net;
@@ -44,13 +43,9 @@ namespace ImmoLabProInstaller
         public const int HT_CAPTION = 0x2;
 
 
-        [DllImportAttribute("user32.dll")]
-    
-        
+        [DllImport("user32.dll")]
         public static extern int SendMessage(IntPtr hWnd, int Msg, int wParam, int lParam);
-        [DllImportAttribute("user32.dll")]
-
-        
+        [DllImport("user32.dll")]
         public static extern bool ReleaseCapture();
 
         private void button2_Click_1(object sender, EventArgs e)
