@@ -133,7 +133,7 @@ namespace ImmoLabProInstaller
             this.Button_Cancel_Panel1.TabIndex = 5;
             this.Button_Cancel_Panel1.Text = "Abbruch";
             this.Button_Cancel_Panel1.UseVisualStyleBackColor = false;
-            this.Button_Cancel_Panel1.Click += new System.EventHandler(this.button1_Click);
+            this.Button_Cancel_Panel1.Click += new System.EventHandler(this.Button_Cancel_Panel1_Click);
             // 
             // Button_Continue_Panel1
             // 
@@ -147,7 +147,7 @@ namespace ImmoLabProInstaller
             this.Button_Continue_Panel1.TabIndex = 6;
             this.Button_Continue_Panel1.Text = "Weiter";
             this.Button_Continue_Panel1.UseVisualStyleBackColor = false;
-            this.Button_Continue_Panel1.Click += new System.EventHandler(this.button2_Click);
+            this.Button_Continue_Panel1.Click += new System.EventHandler(this.Button_Continue_Panel1_Click);
             // 
             // tabControl1
             // 
@@ -210,7 +210,7 @@ namespace ImmoLabProInstaller
             this.Checkbox_Eula_Confirm.Size = new System.Drawing.Size(22, 21);
             this.Checkbox_Eula_Confirm.TabIndex = 10;
             this.Checkbox_Eula_Confirm.UseVisualStyleBackColor = true;
-            this.Checkbox_Eula_Confirm.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.Checkbox_Eula_Confirm.CheckedChanged += new System.EventHandler(this.Checkbox_Eula_Confirm_CheckedChanged);
             // 
             // Button_Continue_Panel2
             // 
@@ -241,7 +241,7 @@ namespace ImmoLabProInstaller
             this.Button_Cancel_Panel2.TabIndex = 8;
             this.Button_Cancel_Panel2.Text = "Abbruch";
             this.Button_Cancel_Panel2.UseVisualStyleBackColor = false;
-            this.Button_Cancel_Panel2.Click += new System.EventHandler(this.button2_Click_1);
+            this.Button_Cancel_Panel2.Click += new System.EventHandler(this.Button_Cancel_Panel2_Click);
             // 
             // Label_EULA_Confirm
             // 
@@ -252,7 +252,7 @@ namespace ImmoLabProInstaller
             this.Label_EULA_Confirm.Size = new System.Drawing.Size(433, 25);
             this.Label_EULA_Confirm.TabIndex = 7;
             this.Label_EULA_Confirm.Text = "Ich habe die AGB gelesen und stimme diesen zu";
-            this.Label_EULA_Confirm.Click += new System.EventHandler(this.label5_Click);
+            this.Label_EULA_Confirm.Click += new System.EventHandler(this.Label_EULA_Confirm_Click);
             // 
             // TextBox_EULA
             // 
@@ -315,7 +315,7 @@ namespace ImmoLabProInstaller
             this.Button_BrowseDirectory.TabIndex = 20;
             this.Button_BrowseDirectory.Text = "...";
             this.Button_BrowseDirectory.UseVisualStyleBackColor = false;
-            this.Button_BrowseDirectory.Click += new System.EventHandler(this.button4_Click);
+            this.Button_BrowseDirectory.Click += new System.EventHandler(this.Button_BrowseDirectory_Click);
             // 
             // Label_InstallationPath
             // 
@@ -363,7 +363,7 @@ namespace ImmoLabProInstaller
             this.Button_Continue.TabIndex = 8;
             this.Button_Continue.Text = "Weiter";
             this.Button_Continue.UseVisualStyleBackColor = false;
-            this.Button_Continue.Click += new System.EventHandler(this.button1_Click_1);
+            this.Button_Continue.Click += new System.EventHandler(this.Button_Continue_Click);
             // 
             // Button_Cancel
             // 
@@ -378,7 +378,7 @@ namespace ImmoLabProInstaller
             this.Button_Cancel.TabIndex = 7;
             this.Button_Cancel.Text = "Abbruch";
             this.Button_Cancel.UseVisualStyleBackColor = false;
-            this.Button_Cancel.Click += new System.EventHandler(this.button3_Click);
+            this.Button_Cancel.Click += new System.EventHandler(this.Button_Cancel_Click);
             // 
             // Panel4_StartInstallation
             // 
@@ -419,7 +419,7 @@ namespace ImmoLabProInstaller
             this.Label_CreateShortcut.Size = new System.Drawing.Size(361, 25);
             this.Label_CreateShortcut.TabIndex = 32;
             this.Label_CreateShortcut.Text = "Erstellen einer Verknüpfung am Desktop";
-            this.Label_CreateShortcut.Click += new System.EventHandler(this.label14_Click);
+            this.Label_CreateShortcut.Click += new System.EventHandler(this.Label_CreateShortcut_Click);
             // 
             // Checkbox_CreateShortcut
             // 
@@ -445,7 +445,7 @@ namespace ImmoLabProInstaller
             this.Button_Close_PanelButton.TabIndex = 30;
             this.Button_Close_PanelButton.Text = "Beenden";
             this.Button_Close_PanelButton.UseVisualStyleBackColor = false;
-            this.Button_Close_PanelButton.Click += new System.EventHandler(this.button6_Click);
+            this.Button_Close_PanelButton.Click += new System.EventHandler(this.Button_Close_PanelButton_Click);
             // 
             // label12
             // 
@@ -505,7 +505,7 @@ namespace ImmoLabProInstaller
             this.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.ShowIcon = false;
             this.Text = "ImmoLabPro Setup";
-            this.Shown += new System.EventHandler(this.Form1_Shown);
+            this.Shown += new System.EventHandler(this.ImmoLabProSetup_Shown);
             this.panel1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).EndInit();
             this.tabControl1.ResumeLayout(false);

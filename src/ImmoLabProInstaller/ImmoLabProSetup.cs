@@ -23,17 +23,17 @@ namespace ImmoLabProInstaller
             BuildTime.Text = "build: " + BuildtimeHelper.GetLinkerTime(Assembly.GetExecutingAssembly(), null).ToString();
         }
 
-        private void Form1_Shown(object sender, EventArgs e)
+        private void ImmoLabProSetup_Shown(object sender, EventArgs e)
         {
             panel1.BringToFront();
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void Button_Cancel_Panel1_Click(object sender, EventArgs e)
         {
             Environment.Exit(0);
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void Button_Continue_Panel1_Click(object sender, EventArgs e)
         {
             Panel2_Eula.Show();
             Panel2_Eula.BringToFront();
@@ -48,7 +48,7 @@ namespace ImmoLabProInstaller
         [DllImport("user32.dll")]
         public static extern bool ReleaseCapture();
 
-        private void button2_Click_1(object sender, EventArgs e)
+        private void Button_Cancel_Panel2_Click(object sender, EventArgs e)
         {
             Environment.Exit(0);
         }
@@ -60,7 +60,7 @@ namespace ImmoLabProInstaller
             TextBox_InstallationPath.Text = Installationspath;
         }
 
-        private void label5_Click(object sender, EventArgs e)
+        private void Label_EULA_Confirm_Click(object sender, EventArgs e)
         {
             if (Checkbox_Eula_Confirm.Checked == true)
             {
@@ -76,12 +76,12 @@ namespace ImmoLabProInstaller
 
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void Button_Cancel_Click(object sender, EventArgs e)
         {
             Environment.Exit(0);
         }
 
-        private void button4_Click(object sender, EventArgs e)
+        private void Button_BrowseDirectory_Click(object sender, EventArgs e)
         {
 
             if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
@@ -92,7 +92,7 @@ namespace ImmoLabProInstaller
 
         }
 
-        private void button1_Click_1(object sender, EventArgs e)
+        private void Button_Continue_Click(object sender, EventArgs e)
         {
             try
             {
@@ -202,7 +202,7 @@ namespace ImmoLabProInstaller
             Button_Start_Install.Visible = false;
         }
 
-        private void button6_Click(object sender, EventArgs e)
+        private void Button_Close_PanelButton_Click(object sender, EventArgs e)
         {
             Environment.Exit(0);
         }
@@ -222,7 +222,7 @@ namespace ImmoLabProInstaller
 
         }
 
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void Checkbox_Eula_Confirm_CheckedChanged(object sender, EventArgs e)
         {
             if (Checkbox_Eula_Confirm.Checked == true)
             {
@@ -234,7 +234,7 @@ namespace ImmoLabProInstaller
             }
         }
 
-        private void label14_Click(object sender, EventArgs e)
+        private void Label_CreateShortcut_Click(object sender, EventArgs e)
         {
             Checkbox_CreateShortcut.Checked = !Checkbox_CreateShortcut.Checked;
         }
