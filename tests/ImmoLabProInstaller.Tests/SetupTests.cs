@@ -125,7 +125,7 @@ namespace ImmoLabProInstaller.Tests
             return message;
         }
 
-        // Presses "Installieren" and waits until download and unpacking have ended.
+        // Presses "Starte Installation" and waits until download and unpacking have ended.
         string Install()
         {
             Press("Button_Start_Install");
